@@ -1,0 +1,89 @@
+namespace zalmeTo.Visual {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class MatrixTransform : Group {
+  private HandleRef swigCPtr;
+
+  /// <summary>
+  /// Base receives the upcast pointer, and swigCPtr keeps the MatrixTransform pointer for calls and
+  /// delete.
+  /// </summary>
+  public MatrixTransform(IntPtr cPtr, bool cMemoryOwn) : base(lanleTroReleasePINVOKE.MatrixTransform_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(MatrixTransform obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~MatrixTransform() {
+    Dispose();
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          // Cleared first so repeated Dispose calls delete at most once. The handle is then
+          // zeroed, so later calls skip the native part but still reach base.Dispose.
+          swigCMemOwn = false;
+          lanleTroReleasePINVOKE.delete_MatrixTransform(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public MatrixTransform(zalmeTo.Base.Referenced referenced) : this(lanleTroReleasePINVOKE.new_MatrixTransform__SWIG_0(zalmeTo.Base.Referenced.getCPtr(referenced)), true) {
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public static MatrixTransform invalid() {
+    // This wrapper does not own its object: Dispose zeroes the handle without deleting the native
+    // object.
+    MatrixTransform ret = new MatrixTransform(lanleTroReleasePINVOKE.MatrixTransform_invalid(), false);
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public MatrixTransform() : this(lanleTroReleasePINVOKE.new_MatrixTransform__SWIG_1(), true) {
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void setMatrix(zalmeTo.Base.Matrix matrix) {
+    lanleTroReleasePINVOKE.MatrixTransform_setMatrix(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
+    // Every native call is followed by this check, so errors recorded on the native side surface
+    // here as exceptions.
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public zalmeTo.Base.Matrix getMatrix() {
+    // The returned Matrix wrapper owns its native object and deletes it when disposed.
+    zalmeTo.Base.Matrix ret = new zalmeTo.Base.Matrix(lanleTroReleasePINVOKE.MatrixTransform_getMatrix(swigCPtr), true);
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void preMult(zalmeTo.Base.Matrix matrix) {
+    lanleTroReleasePINVOKE.MatrixTransform_preMult(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void postMult(zalmeTo.Base.Matrix matrix) {
+    lanleTroReleasePINVOKE.MatrixTransform_postMult(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public zalmeTo.Base.Matrix getInverseMatrix() {
+    zalmeTo.Base.Matrix ret = new zalmeTo.Base.Matrix(lanleTroReleasePINVOKE.MatrixTransform_getInverseMatrix(swigCPtr), true);
+    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}
