@@ -202,3 +202,7 @@ UPCAST(ObserverSet)
 DELETE(ObserverSet)
 EXP void* CSharp_new_ObserverSet() { return new CwObject; }
 EXP cbool CSharp_ObserverSet_isValid(void* p) { return p != nullptr; }
+
+UPCAST(RefObject)
+DELETE(RefObject)
+INVALID(RefObject)
