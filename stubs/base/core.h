@@ -37,6 +37,7 @@ inline QString qs(const char* s) { return s ? QString::fromUtf8(s) : QString(); 
 
 struct CwString : CwObject {
   QString s;
+  std::string held;  // the copy that asStdString points at
   CwString(const QString& v = QString()) : s(v) {}
 };
 inline QString str(void* p) { return p ? ((CwString*)p)->s : QString(); }

@@ -3,6 +3,7 @@
 #include "core.h"
 #include <QByteArray>
 #include <QVector>
+#include <map>
 
 enum VariantType { V_BOOL = 1, V_INT = 2, V_DOUBLE = 6, V_STRING = 10, V_STRINGLIST = 11, V_BYTEARRAY = 12,
                    V_UCHAR = 134, V_REFOBJECT = 180, V_DOUBLEARRAY = 181, V_DOUBLE2DIMARRAY = 183 };
@@ -68,6 +69,7 @@ struct Double2DimArrayImp : DoubleArrayImp {
 
 struct StringListImp : RefObjectImp {
   QStringList list;
+  std::map<int, CwString> views;  // what StringList.at hands out
   StringListImp(const QStringList& l = QStringList()) : list(l) {}
   const char* classId() const override { return "StringList"; }
   void write(QXmlStreamWriter& w) const override;
