@@ -16,6 +16,9 @@ partial class zalraLixReleasePINVOKE {
   /// class.
   /// </summary>
   protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
+
+  static zalraLixReleasePINVOKE() {
+  }
   
   
   /// <summary>
