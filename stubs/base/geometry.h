@@ -24,3 +24,9 @@ typedef Value<osg::Matrixd> Matrix;
 typedef Value<osg::BoundingBoxd> BoundingBox;
 // The value behind a handle of Value<T>.
 template <class T> T& val(void* p) { return ((Value<T>*)p)->v; }
+// The value behind a required argument; a null one raises ERR_NULL and reads as T().
+template <class T> const T& need(void* p) {
+  static const T none = T();
+  if (!p) raise(ERR_NULL, "required argument is null");
+  return p ? val<T>(p) : none;
+}
