@@ -16,9 +16,6 @@ partial class zalraLixReleasePINVOKE {
   /// class.
   /// </summary>
   protected static SWIGStringHelper swigStringHelper = new SWIGStringHelper();
-
-  static zalraLixReleasePINVOKE() {
-  }
   
   
   /// <summary>
