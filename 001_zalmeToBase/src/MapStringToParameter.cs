@@ -125,7 +125,7 @@ public class MapStringToParameter : IDisposable, IDictionary<CwString, Parameter
   }
 
   public bool Contains(KeyValuePair<CwString, ParameterList> item) {
-    if ((object)this[item.Key] == (object)item.Value) {
+    if (this[item.Key].getUniqueId() == item.Value.getUniqueId()) {
       return true;
     } else {
       return false;

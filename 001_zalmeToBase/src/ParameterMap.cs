@@ -187,9 +187,9 @@ public class ParameterMap : IDisposable, IDictionary< CwString, Parameter >, ICo
   }
 
   public bool Contains(KeyValuePair< CwString, Parameter > item) {
-    // Compares object references, not values. Remove(KeyValuePair) removes only when this returns
-    // true.
-    if ((object)this[item.Key] == (object)item.Value)
+    // Compares native identity, since each lookup builds a new wrapper. Remove(KeyValuePair)
+    // removes only when this returns true.
+    if (this[item.Key].getUniqueId() == item.Value.getUniqueId())
       return true;
     else
       return false;

@@ -160,7 +160,7 @@ struct ParameterImp : RefObjectImp, std::enable_shared_from_this<ParameterImp> {
   bool isBound() const { return !boundExpression.isEmpty() || external; }
   Lookup lookup() const;  // the holding system's parameters, else its own value and external parameter
   std::shared_ptr<VariantImp> evaluate(const QString& expression) const { return ::evaluate(expression, lookup()); }
-  bool evaluate();  // bound expression, external parameter, default expression; clears dirty
+  bool evaluate();  // the bound expression, else the external parameter, else the default expression; clears dirty
   VariantImp relevantValue() const;
   bool isRelevant() const;
   VariantImp inputState() const;  // true or positive: editable; false or 0: shown read-only; negative: hidden
