@@ -155,8 +155,8 @@ namespace zalmeTo.Visual {
     return ret;
   }
 
-  public void setRenderer(SWIGTYPE_p_cwVisual__Renderer renderer) {
-    cwVisualDotNetReleasePINVOKE.Camera_setRenderer(swigCPtr, SWIGTYPE_p_cwVisual__Renderer.getCPtr(renderer));
+  public void setRenderer(SWIGTYPE_p_renvaTec__Renderer renderer) {
+    cwVisualDotNetReleasePINVOKE.Camera_setRenderer(swigCPtr, SWIGTYPE_p_renvaTec__Renderer.getCPtr(renderer));
     if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -1,8 +1,6 @@
 namespace zalmeTo.Visual {
   using System;
-  using zalmeTo.Math;
   using System.Runtime.InteropServices;
-  using cwVisualDotNetExternalDependencies;
   using zalmeTo.Base;
 
 	public class Material : zalmeTo.Base.RefObject {

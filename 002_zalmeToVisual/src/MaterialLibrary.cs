@@ -11,7 +11,7 @@ public class MaterialLibrary : zalmeTo.Base.RefObject {
   /// class's own pointer. Passing cPtr straight to the base would break calls made through the base
   /// class.
   /// </summary>
-  public MaterialLibrary(IntPtr cPtr, bool cMemoryOwn) : base(lanleTroReleasePINVOKE.MaterialLibrary_SWIGUpcast(cPtr), cMemoryOwn) {
+  public MaterialLibrary(IntPtr cPtr, bool cMemoryOwn) : base(cwVisualDotNetReleasePINVOKE.MaterialLibrary_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -31,7 +31,7 @@ public class MaterialLibrary : zalmeTo.Base.RefObject {
         // never deletes the same object twice.
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          lanleTroReleasePINVOKE.delete_MaterialLibrary(swigCPtr);
+          cwVisualDotNetReleasePINVOKE.delete_MaterialLibrary(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -40,65 +40,65 @@ public class MaterialLibrary : zalmeTo.Base.RefObject {
     }
   }
 
-  public MaterialLibrary() : this(lanleTroReleasePINVOKE.new_MaterialLibrary(), true) {
+  public MaterialLibrary() : this(cwVisualDotNetReleasePINVOKE.new_MaterialLibrary(), true) {
     // Native code records errors instead of throwing. Each call checks for a pending error
     // afterwards and rethrows it here, dropping the return value.
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public bool readFrom(zalmeTo.Base.CwString filePath) {
-    bool ret = lanleTroReleasePINVOKE.MaterialLibrary_readFrom(swigCPtr, zalmeTo.Base.CwString.getCPtr(filePath));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    bool ret = cwVisualDotNetReleasePINVOKE.MaterialLibrary_readFrom(swigCPtr, zalmeTo.Base.CwString.getCPtr(filePath));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool save(zalmeTo.Base.CwString filePath) {
-    bool ret = lanleTroReleasePINVOKE.MaterialLibrary_save(swigCPtr, zalmeTo.Base.CwString.getCPtr(filePath));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    bool ret = cwVisualDotNetReleasePINVOKE.MaterialLibrary_save(swigCPtr, zalmeTo.Base.CwString.getCPtr(filePath));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Material addNewMaterial(string materialName) {
     // The returned wrapper is created as owner of its native pointer, so disposing it releases
     // that pointer.
-    Material ret = new Material(lanleTroReleasePINVOKE.MaterialLibrary_addNewMaterial(swigCPtr, materialName), true);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    Material ret = new Material(cwVisualDotNetReleasePINVOKE.MaterialLibrary_addNewMaterial(swigCPtr, materialName), true);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool addMaterial(string materialName, Material material) {
-    bool ret = lanleTroReleasePINVOKE.MaterialLibrary_addMaterial(swigCPtr, materialName, Material.getCPtr(material));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    bool ret = cwVisualDotNetReleasePINVOKE.MaterialLibrary_addMaterial(swigCPtr, materialName, Material.getCPtr(material));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool removeMaterial(string materialName) {
-    bool ret = lanleTroReleasePINVOKE.MaterialLibrary_removeMaterial__SWIG_0(swigCPtr, materialName);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    bool ret = cwVisualDotNetReleasePINVOKE.MaterialLibrary_removeMaterial__SWIG_0(swigCPtr, materialName);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public bool removeMaterial(Material material) {
-    bool ret = lanleTroReleasePINVOKE.MaterialLibrary_removeMaterial__SWIG_1(swigCPtr, Material.getCPtr(material));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    bool ret = cwVisualDotNetReleasePINVOKE.MaterialLibrary_removeMaterial__SWIG_1(swigCPtr, Material.getCPtr(material));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public Material findMaterial(string materialName) {
-    Material ret = new Material(lanleTroReleasePINVOKE.MaterialLibrary_findMaterial(swigCPtr, materialName), true);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    Material ret = new Material(cwVisualDotNetReleasePINVOKE.MaterialLibrary_findMaterial(swigCPtr, materialName), true);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public uint getNumMaterials() {
-    uint ret = lanleTroReleasePINVOKE.MaterialLibrary_getNumMaterials(swigCPtr);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    uint ret = cwVisualDotNetReleasePINVOKE.MaterialLibrary_getNumMaterials(swigCPtr);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   private MaterialMap getMaterialMapInternal() {
-    MaterialMap ret = new MaterialMap(lanleTroReleasePINVOKE.MaterialLibrary_getMaterialMapInternal(swigCPtr), true);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    MaterialMap ret = new MaterialMap(cwVisualDotNetReleasePINVOKE.MaterialLibrary_getMaterialMapInternal(swigCPtr), true);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

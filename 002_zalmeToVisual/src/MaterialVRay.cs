@@ -10,7 +10,7 @@ public class MaterialVRay : zalmeTo.Base.RefObject {
   /// The base wrapper gets the upcast pointer while this class keeps the original one. The two can
   /// differ, so each level frees through its own handle.
   /// </summary>
-  public MaterialVRay(IntPtr cPtr, bool cMemoryOwn) : base(lanleTroReleasePINVOKE.MaterialVRay_SWIGUpcast(cPtr), cMemoryOwn) {
+  public MaterialVRay(IntPtr cPtr, bool cMemoryOwn) : base(cwVisualDotNetReleasePINVOKE.MaterialVRay_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -29,7 +29,7 @@ public class MaterialVRay : zalmeTo.Base.RefObject {
           // Ownership is cleared before the delete. A second Dispose, or the finalizer running
           // after an explicit one, then never frees the native object twice.
           swigCMemOwn = false;
-          lanleTroReleasePINVOKE.delete_MaterialVRay(swigCPtr);
+          cwVisualDotNetReleasePINVOKE.delete_MaterialVRay(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -38,29 +38,29 @@ public class MaterialVRay : zalmeTo.Base.RefObject {
     }
   }
 
-  public MaterialVRay(zalmeTo.Base.Referenced referenced) : this(lanleTroReleasePINVOKE.new_MaterialVRay__SWIG_0(zalmeTo.Base.Referenced.getCPtr(referenced)), true) {
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  public MaterialVRay(zalmeTo.Base.Referenced referenced) : this(cwVisualDotNetReleasePINVOKE.new_MaterialVRay__SWIG_0(zalmeTo.Base.Referenced.getCPtr(referenced)), true) {
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static MaterialVRay invalid() {
     // Passes false, so disposing this wrapper never deletes the native object.
-    MaterialVRay ret = new MaterialVRay(lanleTroReleasePINVOKE.MaterialVRay_invalid(), false);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    MaterialVRay ret = new MaterialVRay(cwVisualDotNetReleasePINVOKE.MaterialVRay_invalid(), false);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public MaterialVRay() : this(lanleTroReleasePINVOKE.new_MaterialVRay__SWIG_1(), true) {
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  public MaterialVRay() : this(cwVisualDotNetReleasePINVOKE.new_MaterialVRay__SWIG_1(), true) {
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setMaterialFile(zalmeTo.Base.CwString materialFile) {
-    lanleTroReleasePINVOKE.MaterialVRay_setMaterialFile(swigCPtr, zalmeTo.Base.CwString.getCPtr(materialFile));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    cwVisualDotNetReleasePINVOKE.MaterialVRay_setMaterialFile(swigCPtr, zalmeTo.Base.CwString.getCPtr(materialFile));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public zalmeTo.Base.CwString getMaterialFile() {
-    zalmeTo.Base.CwString ret = new zalmeTo.Base.CwString(lanleTroReleasePINVOKE.MaterialVRay_getMaterialFile(swigCPtr), true);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    zalmeTo.Base.CwString ret = new zalmeTo.Base.CwString(cwVisualDotNetReleasePINVOKE.MaterialVRay_getMaterialFile(swigCPtr), true);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -10,7 +10,7 @@ public class MatrixTransform : Group {
   /// Base receives the upcast pointer, and swigCPtr keeps the MatrixTransform pointer for calls and
   /// delete.
   /// </summary>
-  public MatrixTransform(IntPtr cPtr, bool cMemoryOwn) : base(lanleTroReleasePINVOKE.MatrixTransform_SWIGUpcast(cPtr), cMemoryOwn) {
+  public MatrixTransform(IntPtr cPtr, bool cMemoryOwn) : base(cwVisualDotNetReleasePINVOKE.MatrixTransform_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -29,7 +29,7 @@ public class MatrixTransform : Group {
           // Cleared first so repeated Dispose calls delete at most once. The handle is then
           // zeroed, so later calls skip the native part but still reach base.Dispose.
           swigCMemOwn = false;
-          lanleTroReleasePINVOKE.delete_MatrixTransform(swigCPtr);
+          cwVisualDotNetReleasePINVOKE.delete_MatrixTransform(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -38,49 +38,49 @@ public class MatrixTransform : Group {
     }
   }
 
-  public MatrixTransform(zalmeTo.Base.Referenced referenced) : this(lanleTroReleasePINVOKE.new_MatrixTransform__SWIG_0(zalmeTo.Base.Referenced.getCPtr(referenced)), true) {
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  public MatrixTransform(zalmeTo.Base.Referenced referenced) : this(cwVisualDotNetReleasePINVOKE.new_MatrixTransform__SWIG_0(zalmeTo.Base.Referenced.getCPtr(referenced)), true) {
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static MatrixTransform invalid() {
     // This wrapper does not own its object: Dispose zeroes the handle without deleting the native
     // object.
-    MatrixTransform ret = new MatrixTransform(lanleTroReleasePINVOKE.MatrixTransform_invalid(), false);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    MatrixTransform ret = new MatrixTransform(cwVisualDotNetReleasePINVOKE.MatrixTransform_invalid(), false);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
-  public MatrixTransform() : this(lanleTroReleasePINVOKE.new_MatrixTransform__SWIG_1(), true) {
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+  public MatrixTransform() : this(cwVisualDotNetReleasePINVOKE.new_MatrixTransform__SWIG_1(), true) {
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setMatrix(zalmeTo.Base.Matrix matrix) {
-    lanleTroReleasePINVOKE.MatrixTransform_setMatrix(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
+    cwVisualDotNetReleasePINVOKE.MatrixTransform_setMatrix(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
     // Every native call is followed by this check, so errors recorded on the native side surface
     // here as exceptions.
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public zalmeTo.Base.Matrix getMatrix() {
     // The returned Matrix wrapper owns its native object and deletes it when disposed.
-    zalmeTo.Base.Matrix ret = new zalmeTo.Base.Matrix(lanleTroReleasePINVOKE.MatrixTransform_getMatrix(swigCPtr), true);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    zalmeTo.Base.Matrix ret = new zalmeTo.Base.Matrix(cwVisualDotNetReleasePINVOKE.MatrixTransform_getMatrix(swigCPtr), true);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public void preMult(zalmeTo.Base.Matrix matrix) {
-    lanleTroReleasePINVOKE.MatrixTransform_preMult(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    cwVisualDotNetReleasePINVOKE.MatrixTransform_preMult(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void postMult(zalmeTo.Base.Matrix matrix) {
-    lanleTroReleasePINVOKE.MatrixTransform_postMult(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    cwVisualDotNetReleasePINVOKE.MatrixTransform_postMult(swigCPtr, zalmeTo.Base.Matrix.getCPtr(matrix));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
   public zalmeTo.Base.Matrix getInverseMatrix() {
-    zalmeTo.Base.Matrix ret = new zalmeTo.Base.Matrix(lanleTroReleasePINVOKE.MatrixTransform_getInverseMatrix(swigCPtr), true);
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    zalmeTo.Base.Matrix ret = new zalmeTo.Base.Matrix(cwVisualDotNetReleasePINVOKE.MatrixTransform_getInverseMatrix(swigCPtr), true);
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 public class NodeCallback : zalmeTo.Base.IReferenced {
   private HandleRef swigCPtr;
 
-  public NodeCallback(IntPtr cPtr, bool cMemoryOwn) : base(lanleTroReleasePINVOKE.NodeCallback_SWIGUpcast(cPtr), cMemoryOwn) {
+  public NodeCallback(IntPtr cPtr, bool cMemoryOwn) : base(cwVisualDotNetReleasePINVOKE.NodeCallback_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
@@ -23,7 +23,7 @@ public class NodeCallback : zalmeTo.Base.IReferenced {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          lanleTroReleasePINVOKE.delete_NodeCallback(swigCPtr);
+          cwVisualDotNetReleasePINVOKE.delete_NodeCallback(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -37,8 +37,8 @@ public class NodeCallback : zalmeTo.Base.IReferenced {
   /// reaches the native handler. A null node is passed as a zero handle.
   /// </summary>
   public virtual void onSelectionChanged(Node node) {
-    lanleTroReleasePINVOKE.NodeCallback_onSelectionChanged(swigCPtr, Node.getCPtr(node));
-    if (lanleTroReleasePINVOKE.SWIGPendingException.Pending) throw lanleTroReleasePINVOKE.SWIGPendingException.Retrieve();
+    cwVisualDotNetReleasePINVOKE.NodeCallback_onSelectionChanged(swigCPtr, Node.getCPtr(node));
+    if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 
 }
