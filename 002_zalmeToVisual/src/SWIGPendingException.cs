@@ -4,6 +4,9 @@ using System;
 using System.Runtime.InteropServices;
 
 partial class cwVisualDotNetReleasePINVOKE {
+  // Makes the runtime set up the helper fields, which register the error callbacks, before the first native call.
+  static cwVisualDotNetReleasePINVOKE() {
+  }
 
   /// <summary>
   /// Registers the callback through which native code queues the errors it checks.

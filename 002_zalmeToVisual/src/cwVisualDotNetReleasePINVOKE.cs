@@ -1050,8 +1050,14 @@ partial class cwVisualDotNetReleasePINVOKE {
   [DllImport("cwVisualDotNetRelease", EntryPoint="CSharp_delete_NodeCallback")]
   public static extern void delete_NodeCallback(HandleRef jarg1);
 
+  [DllImport("cwVisualDotNetRelease", EntryPoint="CSharp_new_NodeCallback")]
+  public static extern IntPtr new_NodeCallback();
+
   [DllImport("cwVisualDotNetRelease", EntryPoint="CSharp_NodeCallback_onSelectionChanged")]
   public static extern void NodeCallback_onSelectionChanged(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("cwVisualDotNetRelease", EntryPoint="CSharp_NodeCallback_director_connect")]
+  public static extern void NodeCallback_director_connect(HandleRef jarg1, NodeCallback.SwigDelegateNodeCallback_0 delegate0);
 
   [DllImport("cwVisualDotNetRelease", EntryPoint="CSharp_TextNode_SWIGUpcast")]
   public static extern IntPtr TextNode_SWIGUpcast(IntPtr jarg1);

@@ -156,6 +156,7 @@ std::shared_ptr<VariantImp> copyVariant(const VariantImp& from) {
 }
 
 bool saveObject(const QString& path, const RefObjectImp& o, bool compressed) {
+  if (o.saveToFile(path)) return true;
   QFile f(path);
   QByteArray xml = objectToXml(o);
   return f.open(QIODevice::WriteOnly) && f.write(compressed ? qCompress(xml) : xml) >= 0;

@@ -1,0 +1,104 @@
+// Stands in for the native cwVisualDotNetRelease library: errors, the node implementation and its persistence.
+#include "visual.h"
+#include <QHash>
+#include <osg/MatrixTransform>
+#include <osgDB/FileNameUtils>
+#include <osgDB/Registry>
+#include <osgDB/WriteFile>
+#include <sstream>
+
+typedef void (*ExceptionCallback)(const char*);
+static ExceptionCallback indexCallback;
+
+EXP void SWIGRegisterExceptionCallbacks_cwVisualDotNetRelease(ExceptionCallback index) { indexCallback = index; }
+
+void raiseVisual(ErrKind kind, const char* message) {
+  if (kind == ERR_INDEX) indexCallback(message);
+}
+
+// Each osg node's NodeImp, kept while something besides it holds either of them.
+static QHash<osg::Node*, std::shared_ptr<NodeImp>>& imps() {
+  static auto* all = new QHash<osg::Node*, std::shared_ptr<NodeImp>>;  // never freed: osg may be gone at exit
+  return *all;
+}
+
+std::shared_ptr<NodeImp> nodeImp(osg::Node* n) {
+  std::shared_ptr<NodeImp>& i = imps()[n];
+  if (!i) {
+    i = std::make_shared<NodeImp>();
+    i->node = n;
+    i->name = QString::fromStdString(n->getName());
+  }
+  std::shared_ptr<NodeImp> found = i;
+  for (bool dropped = true; dropped;) {
+    dropped = false;
+    for (auto j = imps().begin(); j != imps().end();)
+      if (j.value().use_count() == 1 && j.key()->referenceCount() == 1) {
+        j = imps().erase(j);
+        dropped = true;
+      } else {
+        ++j;
+      }
+  }
+  return found;
+}
+
+Referenced* nodeHandle(osg::Node* n) { return n ? handle(nodeImp(n)) : new Referenced; }
+
+void syncNames() {
+  for (auto i = imps().begin(); i != imps().end(); ++i) i.key()->setName(i.value()->name.toStdString());
+}
+
+void NodeImp::setNode(osg::Node* n) {
+  std::shared_ptr<NodeImp> self = imps().take(node.get());
+  node = n;
+  imps()[n] = self;
+}
+
+void NodeImp::notify() {
+  callbacks.each<NodeCallbackImp>([this](NodeCallbackImp* c) {
+    Referenced h(nodeImp(node.get()));
+    if (c->onSelectionChanged) c->onSelectionChanged(&h);
+  });
+}
+
+const char* NodeImp::classId() const {
+  osg::Transform* t = node->asTransform();
+  return t ? (t->asMatrixTransform() ? "MatrixTransform" : "Transform") : node->asGroup() ? "Group" : "Node";
+}
+
+QString NodeImp::displayName() const { return name.isEmpty() ? classId() : name; }
+
+// Stored fields: the node and its subtree in the osgt text format.
+static osgDB::ReaderWriter* osgt(osgDB::Options*& options) {
+  options = new osgDB::Options;
+  options->setPluginStringData("fileType", "Ascii");
+  return osgDB::Registry::instance()->getReaderWriterForExtension("osgt");
+}
+
+void NodeImp::write(QXmlStreamWriter& w) const {
+  RefObjectImp::write(w);
+  syncNames();
+  osgDB::Options* options;
+  std::ostringstream s;
+  osgt(options)->writeNode(*node, s, options);
+  w.writeTextElement("osg", QString::fromStdString(s.str()));
+}
+
+void NodeImp::readField(QXmlStreamReader& r) {
+  if (r.name() != QLatin1String("osg")) return RefObjectImp::readField(r);
+  osgDB::Options* options;
+  std::istringstream s(r.readElementText().toStdString());
+  osg::ref_ptr<osg::Node> n = osgt(options)->readNode(s, options).getNode();
+  if (n) setNode(n);
+}
+
+bool NodeImp::saveToFile(const QString& path) const {
+  std::string p = path.toStdString();
+  if (!osgDB::Registry::instance()->getReaderWriterForExtension(osgDB::getLowerCaseFileExtension(p))) return false;
+  syncNames();
+  return osgDB::writeNodeFile(*node, p);
+}
+
+static std::shared_ptr<RefObjectImp> makeNode() { return nodeImp(new osg::Node); }
+static RegisterClass nodeClasses[] = {{"Node", makeNode}, {"Group", makeNode}, {"Transform", makeNode}, {"MatrixTransform", makeNode}};
