@@ -1,7 +1,7 @@
 // Stands in for the native cwVisualDotNetRelease library: errors, the node implementation and its persistence.
 #include "visual.h"
 #include <QHash>
-#include <osg/MatrixTransform>
+#include <osg/Transform>
 #include <osgDB/FileNameUtils>
 #include <osgDB/Registry>
 #include <osgDB/WriteFile>
@@ -70,7 +70,7 @@ const char* NodeImp::classId() const {
 QString NodeImp::displayName() const { return name.isEmpty() ? classId() : name; }
 
 // Stored fields: the node and its subtree in the osgt text format.
-static osgDB::ReaderWriter* osgt(osgDB::Options*& options) {
+static osgDB::ReaderWriter* osgt(osg::ref_ptr<osgDB::Options>& options) {
   options = new osgDB::Options;
   options->setPluginStringData("fileType", "Ascii");
   return osgDB::Registry::instance()->getReaderWriterForExtension("osgt");
@@ -79,7 +79,7 @@ static osgDB::ReaderWriter* osgt(osgDB::Options*& options) {
 void NodeImp::write(QXmlStreamWriter& w) const {
   RefObjectImp::write(w);
   syncNames();
-  osgDB::Options* options;
+  osg::ref_ptr<osgDB::Options> options;
   std::ostringstream s;
   osgt(options)->writeNode(*node, s, options);
   w.writeTextElement("osg", QString::fromStdString(s.str()));
@@ -87,7 +87,7 @@ void NodeImp::write(QXmlStreamWriter& w) const {
 
 void NodeImp::readField(QXmlStreamReader& r) {
   if (r.name() != QLatin1String("osg")) return RefObjectImp::readField(r);
-  osgDB::Options* options;
+  osg::ref_ptr<osgDB::Options> options;
   std::istringstream s(r.readElementText().toStdString());
   osg::ref_ptr<osg::Node> n = osgt(options)->readNode(s, options).getNode();
   if (n) setNode(n);
