@@ -123,6 +123,126 @@ public class ValueTests {
       File.Delete(path);
     }
   }
+  static RefObject Sample() {
+    var o = new RefObject();
+    o.Name = "Träger";
+    o.addOrUpdateUserValue("length", new CwVariant(2.5));
+    o.addOrUpdateUserValue("tags", new CwVariant(new StringList("a b")));
+    return o;
+  }
+
+  static void AssertSample(RefObject o) {
+    Assert.True(o.isValid());
+    Assert.Equal("RefObject", o.getClassName());
+    Assert.Equal("Träger", o.Name);
+    Assert.Equal(2u, o.getNumUserValues());
+    Assert.Equal(2.5, o.getUserValue("length").toDouble());
+    Assert.Equal("a, b", o.getUserValue("tags").ToString());
+  }
+
+  [Fact]
+  public void NamesAndUserValues() {
+    var o = new RefObject();
+    o.setName("beam");
+    Assert.Equal("beam", (string)o.getName());
+    Assert.Equal("beam", (string)o.getDisplayName());
+    Assert.Equal("RefObject", (string)o.getClassId());
+    o.addOrUpdateUserValue("a", new CwVariant(1));
+    o.addOrUpdateUserValue("b", new CwVariant("two"));
+    o.addOrUpdateUserValue("c", new CwVariant(3.0));
+    o.addOrUpdateUserValue("a", new CwVariant(10));
+    Assert.Equal(3u, o.getNumUserValues());
+    Assert.Equal(10, o.getUserValue("a").toInt());
+    o.removeUserValue("b");
+    Assert.Equal(2u, o.getNumUserValues());
+    Assert.Equal("c", (string)o.getUserValueKey(1));
+    Assert.Equal(3.0, o.getUserValue(1).toDouble());
+    Assert.False(o.getUserValue("b").isValid());
+    Assert.Throws<IndexOutOfRangeException>(() => o.getUserValueKey(2));
+
+    var v = new CwVariant(5);
+    o.addOrUpdateUserValue("d", v);
+    v.updateValue(new CwVariant(6));
+    o.getUserValue("d").updateValue(new CwVariant(7));
+    Assert.Equal(5, o.getUserValue("d").toInt());
+  }
+
+  [Fact]
+  public void CloneAndPersistence() {
+    RefObject o = Sample();
+    AssertSample(o.clone());
+    var inner = new RefObject();
+    inner.Name = "inner";
+    o.addOrUpdateUserValue("part", new CwVariant(inner));
+    Assert.Equal("inner", o.clone().getUserValue("part").asRefObject().Name);
+    o.removeUserValue("part");
+
+    string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+    Directory.CreateDirectory(dir);
+    try {
+      string plain = Path.Combine(dir, "plain.xml"), packed = Path.Combine(dir, "packed.bin");
+      Assert.True(o.saveToFile(plain));
+      AssertSample(RefObject.loadFromFile(plain));
+      AssertSample(RefObject.loadFromXml(plain));
+      AssertSample(RefObject.loadFromXml(File.ReadAllText(plain), 0));
+      Assert.True(o.saveToFile(packed, true));
+      Assert.DoesNotContain("Träger", File.ReadAllText(packed));
+      AssertSample(RefObject.loadFromFile(packed));
+
+      var options = new Options();
+      options.setOptionString("compressed");
+      Assert.True(o.saveToFile(Path.Combine(dir, "opt.bin"), options));
+      Assert.False(File.ReadAllText(Path.Combine(dir, "opt.bin")).StartsWith("<"));
+      Assert.False(RefObject.loadFromFile("opt.bin", new Options()).isValid());
+      options.addLocation(dir);
+      AssertSample(RefObject.loadFromFile("opt.bin", options));
+
+      Assert.False(RefObject.loadFromFile(Path.Combine(dir, "missing.xml")).isValid());
+      Assert.False(RefObject.loadFromXml("<object class=", 0).isValid());
+    } finally {
+      Directory.Delete(dir, true);
+    }
+
+    AssertSample(RefObject.deserialize(o.serialize()));
+    ByteArray ascii = o.serialize(true);
+    Assert.Contains("Träger", (string)CwString.fromByteArray(ascii));
+    AssertSample(RefObject.deserialize(ascii));
+    Assert.False(RefObject.deserialize(ByteArray.FromArray(new byte[] { 1, 2, 3 })).isValid());
+  }
+
+  [Fact]
+  public void OptionSettings() {
+    var o = new Options();
+    o.setOptionString("compressed precision=3");
+    o.setPluginStringData("format", "xml");
+    o.setUserData(new RefObject());
+    o.setDatabasePath("/nowhere");
+    o.addDatabasePath("/elsewhere");
+    Options c = o.clone();
+    o.setOptionString("");
+    o.setPluginStringData("format", "bin");
+    Assert.Equal("compressed precision=3", (string)c.getOptionString());
+    Assert.Equal("xml", (string)c.getPluginStringData("format"));
+    Assert.Equal("bin", (string)o.getPluginStringData("format"));
+    Assert.Equal("", (string)c.getPluginStringData("missing"));
+    Assert.Null(c.getPluginData("missing"));
+
+    string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+    Directory.CreateDirectory(dir);
+    try {
+      Sample().saveToFile(Path.Combine(dir, "s.xml"));
+      c.addDatabasePath(dir);
+      AssertSample(RefObject.loadFromFile("s.xml", c));
+      c.setDatabasePath("/nowhere");
+      Assert.False(RefObject.loadFromFile("s.xml", c).isValid());
+      c.addLocation(dir);
+      Assert.True(RefObject.loadFromFile("s.xml", c).isValid());
+      c.removeLocation(dir);
+      Assert.False(RefObject.loadFromFile("s.xml", c).isValid());
+    } finally {
+      Directory.Delete(dir, true);
+    }
+  }
 }
 
 }
