@@ -105,6 +105,9 @@ public class TextTests {
     Assert.Throws<IndexOutOfRangeException>(() => b.get(6));
     Assert.Equal("01abff10c3a9", (string)b.toHexString());
     Assert.Equal(new byte[] { 7, 7 }, new ByteArray(2, 7).ToArray());
+    CwString dest = new CwString();
+    CwString.toHex(dest, b.startPtr(), 2);
+    Assert.Equal("01ab", (string)dest);
 
     CwString s = "Maß";
     Assert.Equal(new byte[] { 0x4D, 0x61, 0xC3, 0x9F }, s.toByteArray().ToArray());

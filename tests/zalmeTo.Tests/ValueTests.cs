@@ -111,6 +111,12 @@ public class ValueTests {
     Assert.True(arr.setValueFromString("1 2; 3 4.5"));
     Assert.Equal("1 2; 3 4.5", arr.ToString());
     Assert.False(arr.setValueFromString("1 2; 3"));
+    var grid = new Double2DimArray(2, 2);
+    grid.set(1, 0, 3);
+    Assert.Equal("0 0; 3 0", new CwVariant(grid).ToString());
+    var da = new CwVariant(new DoubleArray(2, 1.5));
+    Assert.True(da.isDoubleArray());
+    Assert.Equal(1.5, da.asDoubleArray().get(1));
     var one = new CwVariant(CwVariant.Type.DoubleArray);
     Assert.True(one.setValueFromString("0.5, 1e3"));
     Assert.Equal("0.5 1000", one.ToString());
