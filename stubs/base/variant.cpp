@@ -8,8 +8,9 @@ static const VariantImp& var(void* p) {
   auto v = raw<VariantImp>(p);
   return v ? *v : none;
 }
-static void* newVar(int type, const QVariant& v) { return handle(std::make_shared<VariantImp>(type, v)); }
-template <class T> static void* newVar(T value, int type) { return newVar(type, QVariant::fromValue(value)); }
+template <class T> static void* newVar(T value, int type) {
+  return handle(std::make_shared<VariantImp>(type, QVariant::fromValue(value)));
+}
 // Array and list kinds hold their own copy of the argument; a RefObject is held by reference.
 static void* newObjectVar(int type, void* h, bool copy = true) {
   auto v = std::make_shared<VariantImp>(type, QVariant());
@@ -59,8 +60,9 @@ EXP void* CSharp_new_CwVariant__SWIG_18(void* color) {
 // An empty value of the given type.
 EXP void* CSharp_new_CwVariant__SWIG_19(int type) {
   int meta = type >= 129 && type <= 135 ? type - 97 : type;
-  auto v = std::make_shared<VariantImp>(type, emptyObject(type) || type >= 180 ? QVariant() : QVariant(meta, nullptr));
+  auto v = std::make_shared<VariantImp>(type, QVariant());
   v->obj.imp = emptyObject(type);
+  if (!v->obj.imp && type < 180) v->v = QVariant(meta, nullptr);
   return handle(v);
 }
 

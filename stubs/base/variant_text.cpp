@@ -61,8 +61,10 @@ static bool parseInteger(int type, const QString& t, QVariant& out) {
 
 static bool parseDoubles(const QString& t, QVector<double>& out) {
   bool ok = true;
-  for (const QString& s : t.split(QRegularExpression("[\\s,]+"), Qt::SkipEmptyParts))
-    if (out.append(s.toDouble(&ok)), !ok) return false;
+  for (const QString& s : t.split(QRegularExpression("[\\s,]+"), Qt::SkipEmptyParts)) {
+    out.append(s.toDouble(&ok));
+    if (!ok) return false;
+  }
   return true;
 }
 
