@@ -9,5 +9,12 @@ class Program {
     var b = new Referenced();
     b.setImp(a);
     Console.WriteLine("shared implementation: " + (a.getUniqueId() == b.getUniqueId()));
+    var door = new ParametricSystem();
+    door.addParameter("width", new CwVariant(0.9));
+    door.addParameter("height", new CwVariant(2.0));
+    door.addParameter("area", new CwVariant(0.0)).setExpressionBound("width * height");
+    door.findParameter("width").setValue(new CwVariant(1.2));
+    door.rebuild();
+    Console.WriteLine("door area after rebuild = " + door.findParameter("area").vDouble());
   }
 }
