@@ -235,7 +235,8 @@ EXP void CSharp_ParametricSystem_setTranslationDatabase(void* p, void* reference
   s.translations = t;
 }
 
-// The parameters whose text value names referencePath, or a file below it (relative values from the document's folder).
+// The parameters whose text value names an existing file or folder that is referencePath or lies below it
+// (relative values from the document's folder).
 EXP void* CSharp_ParametricSystem_getReferencedPathParameters(void* p, void* referencePath) {
   auto& s = sys(p);
   QDir doc = QFileInfo(s.location).dir();
@@ -243,8 +244,7 @@ EXP void* CSharp_ParametricSystem_getReferencedPathParameters(void* p, void* ref
   QList<std::shared_ptr<ParameterImp>> out;
   for (auto& x : s.params) {
     QString path = QDir::cleanPath(doc.absoluteFilePath(x->value->v.toString()));
-    if (x->value->type == V_STRING && !x->value->v.toString().isEmpty() && (path == ref || path.startsWith(ref + '/')))
-      out.append(x);
+    if (x->value->type == V_STRING && QFileInfo::exists(path) && (path == ref || path.startsWith(ref + '/'))) out.append(x);
   }
   return listOf(out);
 }

@@ -141,6 +141,36 @@ public class ParametricSystemTests {
   }
 
   [Fact]
+  public void DocumentContent() {
+    var dir = Directory.CreateTempSubdirectory().FullName;
+    Directory.CreateDirectory(Path.Combine(dir, "img"));
+    File.WriteAllText(Path.Combine(dir, "img", "a.png"), "");
+    File.WriteAllText(Path.Combine(dir, "de.txt"), "width=Breite\n");
+    var ps = Door();
+    ps.setDocumentLocation(Path.Combine(dir, "door.ps"));
+    ps.setType("door");
+    Assert.Equal("door", (string)ps.getDisplayName());
+    ps.setTranslationDatabase("de", "de.txt");
+    Assert.Equal("Breite", (string)ps.findParameter("width").getDisplayKey(ps.getTranslationDatabase()));
+    ps.getTranslationDatabase().addTranslationValue("height=Hoehe");
+    Assert.True(ps.getTranslationDatabase().contains("height"));
+    ps.addParameter("image", new CwVariant("img/a.png"));
+    ps.addParameter("missing", new CwVariant("img/b.png"));
+    Assert.Equal(1u, ps.getReferencedPathParameters(dir).size());
+    Assert.Equal(0u, ps.getReferencedPathParameters(Path.Combine(dir, "other")).size());
+
+    var copy = new ParametricSystem();
+    var same = Referenced.downCast<ParametricSystem>(copy);
+    copy.copyFrom(ps);
+    Assert.Equal(6u, same.getNumParameters());
+    Assert.True(same.getTranslationDatabase().contains("width"));
+    copy.findParameter("width").setValue(new CwVariant(9.0));
+    copy.rebuild();
+    Assert.Equal((27.0, 2.0), (Value(copy, "area"), Value(ps, "width")));
+    Assert.False(new ParametricSystem(ps.findParameter("width")).isValid());
+  }
+
+  [Fact]
   public void Files() {
     var dir = Directory.CreateTempSubdirectory().FullName;
     var ps = Door();
