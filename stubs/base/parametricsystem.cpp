@@ -1,4 +1,5 @@
 // Stands in for the native zalraLixRelease library: ParametricSystem and ParametricSystemCallback.
+#include "options.h"
 #include "params.h"
 #include <QDir>
 #include <QFileInfo>
@@ -42,7 +43,9 @@ struct ParametricSystemImp : RefObjectImp, IParametric, std::enable_shared_from_
   }
   void parameterChanged(ParameterImp& p) override {
     if (evaluating) return;
-    changed.append(p.shared_from_this());
+    bool known = false;
+    for (auto& w : changed) known |= w.lock().get() == &p;
+    if (!known) changed.append(p.shared_from_this());
     contaminate();
   }
   void adopt(std::shared_ptr<ParameterImp> p) { p->source = std::static_pointer_cast<IParametric>(shared_from_this()); }
@@ -179,9 +182,11 @@ static void addLocation(const QString& dir) {
 }
 
 static void* readSystem(const QString& path, void* options) {
-  QString found = path;
-  for (auto& dir : QStringList(searchLocations()))
-    if (!QFileInfo::exists(found) && QFileInfo(path).isRelative()) found = QDir(dir).filePath(path);
+  OptionsImp look;
+  if (auto o = raw<OptionsImp>(options))
+    for (auto& dir : o->locations + o->databasePaths) addLocation(dir);
+  look.locations = searchLocations();
+  QString found = look.findFile(path);
   auto s = std::dynamic_pointer_cast<ParametricSystemImp>(loadObject(found));
   if (!s) return handle(nullptr);
   s->location = found;

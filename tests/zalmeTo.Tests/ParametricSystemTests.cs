@@ -11,6 +11,10 @@ public class ParametricSystemTests {
     public override void onRebuildFinished(ParametricSystem s) { rebuilt++; }
     public override void onContaminated(ParametricSystem s) { contaminated++; base.onContaminated(s); }
   }
+  class SetCounter : ParameterCallback {
+    public int set;
+    public override void onSetParameter(Parameter p, Options o) { set++; }
+  }
 
   static ParametricSystem Door() {
     var ps = new ParametricSystem();
@@ -102,14 +106,18 @@ public class ParametricSystemTests {
     ps.rebuild();
     Assert.False(ps.isDirty());
 
+    var set = new SetCounter();
+    ps.findParameter("width").registerCallback(set);
     ps.beginEdit();
     ps.beginEdit();
     ps.findParameter("width").setValue(new CwVariant(1.0));
+    ps.findParameter("width").setValue(new CwVariant(1.5));
     ps.endEdit();
     Assert.True(ps.isDirty());
     Assert.Equal((1, 2, 12.0), (cb.contaminated, cb.rebuilt, Value(ps, "area")));
-    ps.endEdit();
-    Assert.Equal((2, 3, 4.0), (cb.contaminated, cb.rebuilt, Value(ps, "area")));
+    ps.endEdit(new Options());
+    Assert.Equal(1, set.set);
+    Assert.Equal((2, 3, 6.0), (cb.contaminated, cb.rebuilt, Value(ps, "area")));
     Assert.False(ps.isDirty());
 
     ps.setRebuildEnabled(false);
@@ -179,7 +187,9 @@ public class ParametricSystemTests {
       var path = Path.Combine(dir, "door" + compressed + ".ps");
       Assert.True(ps.saveToFile(path, compressed));
       Assert.Equal(compressed, File.ReadAllBytes(path)[0] != '<');
-      var r = ParametricSystem.readFromFile(path);
+      var look = new Options();
+      look.addLocation(dir);
+      var r = compressed ? ParametricSystem.readFromFile(path) : ParametricSystem.readFromFile(Path.GetFileName(path), look);
       Assert.Equal(path, (string)r.documentLocation());
       Assert.Equal(5u, r.getNumParameters());
       Assert.Equal("round", (string)r.findParameter("mode").getValue().toString());
