@@ -50,6 +50,7 @@ void ProxyObjectImp::setProxy(std::shared_ptr<RefObjectImp> next) {
 bool ProxyObjectImp::load() {
   QString file = resolvedPath();
   std::shared_ptr<RefObjectImp> next;
+  loaded = false;
   if (mode == MODE_OBJECT) {
     next = loadObject(file);
   } else if (mode == MODE_IMAGE) {

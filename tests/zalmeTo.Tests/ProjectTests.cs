@@ -128,6 +128,7 @@ public class ProjectTests {
       Assert.Equal("M8", proxy.getProxyObject().Name);
       size.setValue(new CwVariant(10));
       Assert.Throws<IOException>(() => proxy.loadExternalReference());
+      Assert.False(proxy.isExternalProxyLoaded());
       Assert.Equal("M8", proxy.getProxyObject().Name);
 
       proxy.setProxyObject(new RefObject { Name = "inline" });
@@ -153,6 +154,7 @@ public class ProjectTests {
       Assert.Equal(3u, loaded.getWidth());
       proxy.setProxyMode(ProxyObject.ProxyLoadMode.NODE);
       proxy.loadExternalReference();
+      Assert.False(proxy.isExternalProxyLoaded());
       Assert.Equal("Image", proxy.getProxyObject().getClassName());
     } finally {
       Directory.Delete(dir, true);
