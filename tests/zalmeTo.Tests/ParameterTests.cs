@@ -216,6 +216,9 @@ public class ParameterTests {
     Assert.Equal("+0 +1 -?0 -0", Join(watch.Seen));
     Assert.Equal(1u, groups.getNumParametersGroups());
     Assert.Equal(2u, copy.getNumParametersGroups());
+    var saved = copy.clone();
+    Assert.Equal(2u, new ParameterGroups(RefObject.getCPtr(saved).Handle, false).getNumParametersGroups());
+    GC.KeepAlive(saved);
     groups.unregisterCallback(watch);
     groups.clear();
     Assert.Equal(0u, groups.getNumParametersGroups());
