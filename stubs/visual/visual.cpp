@@ -1,7 +1,9 @@
 // Stands in for the native cwVisualDotNetRelease library: errors, the node implementation and its persistence.
 #include "visual.h"
 #include <QHash>
+#include <osg/Camera>
 #include <osg/Transform>
+#include <osgText/Text>
 #include <osgDB/FileNameUtils>
 #include <osgDB/Registry>
 #include <osgDB/WriteFile>
@@ -63,6 +65,8 @@ void NodeImp::notify() {
 }
 
 const char* NodeImp::classId() const {
+  if (dynamic_cast<osg::Camera*>(node.get())) return "Camera";
+  if (dynamic_cast<osgText::Text*>(node.get())) return "TextNode";
   osg::Transform* t = node->asTransform();
   return t ? (t->asMatrixTransform() ? "MatrixTransform" : "Transform") : node->asGroup() ? "Group" : "Node";
 }
