@@ -1,6 +1,7 @@
 // Stands in for the native cwVisualDotNetRelease library: Node, Group, Transform, MatrixTransform, NodeCallback.
 #include "visual.h"
 #include "geometry.h"
+#include "options.h"
 #include <osg/MatrixTransform>
 #include <osg/ValueObject>
 #include <osgDB/ReadFile>
@@ -103,9 +104,17 @@ EXP void* CSharp_Node_getDisplayName(void* p) {
   NodeImp* n = raw<NodeImp>(p);
   return new CwString(n ? n->displayName() : QString());
 }
-// An invalid node when the file does not read.
+// The reader looks for a relative path in the options' locations and database paths; an invalid node when
+// the file does not read.
 EXP void* CSharp_Node_loadFromFile(const char* path, void* options) {
-  osg::ref_ptr<osg::Node> n = osgDB::readNodeFile(path ? path : "");
+  osg::ref_ptr<osgDB::Options> o;
+  if (OptionsImp* from = raw<OptionsImp>(options)) {
+    o = new osgDB::Options(from->optionString.toStdString());
+    for (const QString& dir : from->locations + from->databasePaths) o->getDatabasePathList().push_back(dir.toStdString());
+    for (auto i = from->pluginStringData.begin(); i != from->pluginStringData.end(); ++i)
+      o->setPluginStringData(i.key().toStdString(), i.value().toStdString());
+  }
+  osg::ref_ptr<osg::Node> n = osgDB::readNodeFile(path ? path : "", o.get());
   return nodeHandle(n.get());
 }
 EXP void CSharp_Node_registerCallback(void* p, void* callback) {
