@@ -5,6 +5,7 @@
 #include <osgDB/FileNameUtils>
 #include <osgDB/Registry>
 #include <osgDB/WriteFile>
+#include <mutex>
 #include <sstream>
 
 typedef void (*ExceptionCallback)(const char*);
@@ -16,13 +17,15 @@ void raiseVisual(ErrKind kind, const char* message) {
   if (kind == ERR_INDEX) indexCallback(message);
 }
 
-// Each osg node's NodeImp, kept while something besides it holds either of them.
+// Each osg node's NodeImp, kept while something besides it holds either of them. Calls may come from several threads.
+static std::mutex impsLock;
 static QHash<osg::Node*, std::shared_ptr<NodeImp>>& imps() {
   static auto* all = new QHash<osg::Node*, std::shared_ptr<NodeImp>>;  // never freed: osg may be gone at exit
   return *all;
 }
 
 std::shared_ptr<NodeImp> nodeImp(osg::Node* n) {
+  std::lock_guard<std::mutex> hold(impsLock);
   std::shared_ptr<NodeImp>& i = imps()[n];
   if (!i) {
     i = std::make_shared<NodeImp>();
@@ -46,10 +49,12 @@ std::shared_ptr<NodeImp> nodeImp(osg::Node* n) {
 Referenced* nodeHandle(osg::Node* n) { return n ? handle(nodeImp(n)) : new Referenced; }
 
 void syncNames() {
+  std::lock_guard<std::mutex> hold(impsLock);
   for (auto i = imps().begin(); i != imps().end(); ++i) i.key()->setName(i.value()->name.toStdString());
 }
 
 void NodeImp::setNode(osg::Node* n) {
+  std::lock_guard<std::mutex> hold(impsLock);
   std::shared_ptr<NodeImp> self = imps().take(node.get());
   node = n;
   imps()[n] = self;
