@@ -127,9 +127,8 @@ public class MaterialMap : IDisposable, IDictionary<CwString, Material> {
   }
 
   public bool Contains(KeyValuePair<CwString, Material> item) {
-    // The match is by reference. The indexer returns a new Material wrapper on each call, so a
-    // fresh wrapper for the same native material compares false here.
-    if ((object)this[item.Key] == (object)item.Value)
+    // Compares native identity, since the indexer returns a new Material wrapper on each call.
+    if (this[item.Key].getUniqueId() == item.Value.getUniqueId())
       return true;
     else
       return false;

@@ -113,10 +113,8 @@ public class MaterialParameterMap : IDisposable, System.Collections.Generic.IDic
   }
 
   public bool Contains(System.Collections.Generic.KeyValuePair<CwString, MaterialParameter> item) {
-    // Compares the wrapper returned by the indexer with item.Value by reference; the getter builds
-    // a new MaterialParameter on every read, so the result depends on MaterialParameter's equality
-    // operator.
-    if (this[item.Key] == item.Value)
+    // Compares native identity, since the getter builds a new MaterialParameter on every read.
+    if (this[item.Key].getUniqueId() == item.Value.getUniqueId())
       return true;
     else
       return false;

@@ -125,8 +125,8 @@ public class MaterialShaderComponentMap : IDisposable, IDictionary<int, Material
   }
 
   public bool Contains(KeyValuePair<int, MaterialShaderComponent> item) {
-    // Compares references, not values.
-    if ((object)this[item.Key] == (object)item.Value) {
+    // Compares native identity, since each lookup builds a new wrapper.
+    if (this[item.Key].getUniqueId() == item.Value.getUniqueId()) {
       return true;
     } else {
       return false;

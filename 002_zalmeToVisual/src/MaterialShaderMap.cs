@@ -123,8 +123,8 @@ public class MaterialShaderMap : IDisposable, IDictionary<int, MaterialShader>, 
   }
 
   public bool Contains(KeyValuePair<int, MaterialShader> item) {
-    // Reference comparison, not value equality.
-    if ((object)this[item.Key] == (object)item.Value) {
+    // Compares native identity, since each lookup builds a new wrapper.
+    if (this[item.Key].getUniqueId() == item.Value.getUniqueId()) {
       return true;
     } else {
       return false;
