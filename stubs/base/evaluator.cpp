@@ -4,7 +4,7 @@
 //   numbers 2, 1.5e3; text "abc" or 'abc'; true, false; parameter keys (letters, digits, _) and muparser's constants
 //   (_pi, _e); arithmetic + - * / ^ and unary -; comparisons == != < > <= >=; logic && || and !; cond ? a : b;
 //   parentheses; muparser's functions (sin, sqrt, abs, min, max, sum, avg, rint, ...).
-//   Text: a & b joins two values as text, so does + next to a text literal or text parameter; == and != compare text.
+//   Text: + joins two values as text when either is text; == and != compare text.
 // A bare key gives a copy of that parameter's value. A comparison or logic gives a Bool, text a String, anything else
 // a Double. An expression that does not parse, or names an unknown key, gives an invalid variant.
 #include "evaluator.h"
@@ -40,7 +40,10 @@ struct Texts {
 };
 thread_local Texts* texts = nullptr;
 
-double join(double a, double b) { return texts->intern(texts->text(a) + texts->text(b)); }
+// The binary +: joins as text when either side is text, else adds.
+double plus(double a, double b) {
+  return texts->find(a) < 0 && texts->find(b) < 0 ? a + b : texts->intern(texts->text(a) + texts->text(b));
+}
 double notOp(double a) { return a == 0; }
 
 bool lex(const QString& e, QList<Tok>& out) {
@@ -114,10 +117,10 @@ std::shared_ptr<VariantImp> evaluate(const QString& expression, const Lookup& lo
   Texts table;
   try {
     mu::Parser p;
-    p.DefineOprt("&", join, mu::prADD_SUB);
+    p.DefineOprt("&", plus, mu::prADD_SUB);
     p.DefineInfixOprt("!", notOp);
     std::deque<double> vars;
-    QList<bool> boolVar, textVar;
+    QList<bool> boolVar;
     QStringList parts;
     auto var = [&](double value) {
       vars.push_back(value);
@@ -127,13 +130,13 @@ std::shared_ptr<VariantImp> evaluate(const QString& expression, const Lookup& lo
     };
     for (int i = 0; i < t.size(); ++i) {
       const Tok& k = t[i];
-      bool isBool = k.kind == Tok::Id && (k.s == "true" || k.s == "false"), isText = k.kind == Tok::Text;
-      QString s = isBool ? (k.s == "true" ? "1" : "0") : isText ? var(table.intern(k.s)) : k.s;
+      bool isBool = k.kind == Tok::Id && (k.s == "true" || k.s == "false");
+      QString s = isBool ? (k.s == "true" ? "1" : "0") : k.kind == Tok::Text ? var(table.intern(k.s)) : k.s;
       if (k.kind == Tok::Id && !isBool && !(i + 1 < t.size() && t[i + 1].s == "(")) {
         auto v = lookup(k.s);
         bool ok = !v && p.GetConst().count(k.s.toStdString());
         if (v && v->type == V_STRING) {
-          s = var(table.intern(v->v.toString())), isText = ok = true;
+          s = var(table.intern(v->v.toString())), ok = true;
         } else if (v && v->type != 0) {
           double d = v->v.toDouble(&ok);
           s = var(d), isBool = v->type == V_BOOL;
@@ -141,12 +144,11 @@ std::shared_ptr<VariantImp> evaluate(const QString& expression, const Lookup& lo
         if (!ok) return invalid;
       }
       boolVar.append(isBool);
-      textVar.append(isText);
       parts.append(s);
     }
     QString rewritten;
     for (int i = 0; i < t.size(); ++i) {
-      bool cat = t[i].kind == Tok::Op && t[i].s == "+" && ((i > 0 && textVar[i - 1]) || (i + 1 < t.size() && textVar[i + 1]));
+      bool cat = t[i].kind == Tok::Op && t[i].s == "+" && i > 0 && (t[i - 1].kind != Tok::Op || t[i - 1].s == ")");
       rewritten += (cat ? "&" : parts[i]) + (t[i].kind == Tok::Id && parts[i] == t[i].s ? "" : " ");
     }
     p.SetExpr(rewritten.toStdString());

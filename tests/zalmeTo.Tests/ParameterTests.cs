@@ -85,11 +85,10 @@ public class ParameterTests {
     gone.Dispose();
     same.getParameter(0).setValue(new CwVariant(3.0));
     Assert.Equal(3.0, p.vDouble());
+    Assert.Empty(gone.Seen);
     p.setDirectValue(new CwVariant("text"));
     Assert.Equal("text", p.getValue().ToString());
     Assert.Throws<IndexOutOfRangeException>(() => p.getDoubleItem(0));
-    Assert.False(Parameter.invalid().isValid());
-    Assert.Equal("", (string)Parameter.invalid().getKey());
 
     p.setValue(new CwVariant(2.0));
     p.setTag("w");

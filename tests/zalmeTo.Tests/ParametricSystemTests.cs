@@ -74,7 +74,7 @@ public class ParametricSystemTests {
     Assert.Equal(CwVariant.Type.Bool, test.getType());
     Assert.True(test.toBool());
     Assert.Equal("wide", (string)ps.evaluateExpression("width > 1 ? \"wide\" : \"narrow\"").toString());
-    Assert.Equal("round door", (string)ps.evaluateExpression("mode + \" door\"").toString());
+    Assert.Equal("round 2", (string)ps.evaluateExpression("(mode + \" \") + width").toString());
     Assert.Equal(3.0, ps.evaluateExpression("max(width, height)").toDouble());
     Assert.False(ps.evaluateExpression("width +").isValid());
     Assert.False(ps.evaluateExpression("depth * 2").isValid());
