@@ -161,10 +161,17 @@ EXP void* CSharp_Matrix_fromString(void* s) {
   return copy(!in.fail() && (in >> std::ws).eof() ? m : invalidMatrix());
 }
 EXP void* CSharp_Matrix_ptr(void* p) { return mat(p).ptr(); }
-EXP void* CSharp_Matrix_Rotation_get(void* p) { return copy(mat(p).getRotate()); }
+// decompose, unlike getRotate and getScale, also holds for scaled matrices.
+static void* decomposed(void* p, bool scale) {
+  osg::Vec3d t, s;
+  osg::Quat r, so;
+  mat(p).decompose(t, r, s, so);
+  return scale ? copy(s) : copy(r);
+}
+EXP void* CSharp_Matrix_Rotation_get(void* p) { return decomposed(p, false); }
 EXP void CSharp_Matrix_Transform_set(void* p, void* v) { mat(p).setTrans(need<osg::Vec3d>(v)); }
 EXP void* CSharp_Matrix_Transform_get(void* p) { return copy(mat(p).getTrans()); }
-EXP void* CSharp_Matrix_Scale_get(void* p) { return copy(mat(p).getScale()); }
+EXP void* CSharp_Matrix_Scale_get(void* p) { return decomposed(p, true); }
 #define ELEMENT(name, row, col) EXP double CSharp_Matrix_##name##_get(void* p) { return mat(p)(row, col); }
 #define ROW(n) ELEMENT(x##n, n - 1, 0) ELEMENT(y##n, n - 1, 1) ELEMENT(z##n, n - 1, 2) ELEMENT(w##n, n - 1, 3)
 ROW(1)

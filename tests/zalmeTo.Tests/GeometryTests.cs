@@ -62,8 +62,9 @@ public class GeometryTests {
     Near(new[] { 0.3, -0.5, 1.2 }, a, b, c);
     Assert.True(e.isValid());
     Assert.Equal("0 0 0 1", (string)new Quat().toString());
-    var m = new Matrix(0, 1, 0, 0, -1, 0, 0, 0, 0, 0, 1, 0, 5, 6, 7, 1);
+    var m = new Matrix(0, 2, 0, 0, -3, 0, 0, 0, 0, 0, 4, 0, 5, 6, 7, 1);
     Near(quarterZ, Q(m.Rotation));
+    Near(new[] { 2.0, 3, 4 }, V(m.Scale));
   }
 
   [Fact]
