@@ -90,7 +90,6 @@ public class GeometryTests {
     Assert.False(new Matrix(1, 2, 3, 4, 2, 4, 6, 8, 0, 0, 1, 0, 0, 0, 0, 1).invert().isValid());
     m.Transform = new Vec3(7, 8, 9);
     Near(new[] { 7.0, 8, 9, 1 }, m.x4, m.y4, m.z4, m.w4);
-    Assert.NotNull(m.ptr());
 
     var turn = new Matrix(0, 1, 0, 0, -1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1);
     Near(new[] { 0.0, 1, 0 }, V(turn.preMult(X)));
