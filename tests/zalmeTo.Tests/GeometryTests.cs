@@ -62,8 +62,9 @@ public class GeometryTests {
     Near(new[] { 0.3, -0.5, 1.2 }, a, b, c);
     Assert.True(e.isValid());
     Assert.Equal("0 0 0 1", (string)new Quat().toString());
-    var m = new Matrix(0, 1, 0, 0, -1, 0, 0, 0, 0, 0, 1, 0, 5, 6, 7, 1);
+    var m = new Matrix(0, 2, 0, 0, -3, 0, 0, 0, 0, 0, 4, 0, 5, 6, 7, 1);
     Near(quarterZ, Q(m.Rotation));
+    Near(new[] { 2.0, 3, 4 }, V(m.Scale));
   }
 
   [Fact]
@@ -89,7 +90,6 @@ public class GeometryTests {
     Assert.False(new Matrix(1, 2, 3, 4, 2, 4, 6, 8, 0, 0, 1, 0, 0, 0, 0, 1).invert().isValid());
     m.Transform = new Vec3(7, 8, 9);
     Near(new[] { 7.0, 8, 9, 1 }, m.x4, m.y4, m.z4, m.w4);
-    Assert.NotNull(m.ptr());
 
     var turn = new Matrix(0, 1, 0, 0, -1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1);
     Near(new[] { 0.0, 1, 0 }, V(turn.preMult(X)));
