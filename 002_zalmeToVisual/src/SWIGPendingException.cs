@@ -9,22 +9,31 @@ partial class cwVisualDotNetReleasePINVOKE {
   }
 
   /// <summary>
-  /// Registers the callback through which native code queues the errors it checks.
+  /// Registers the callbacks through which native code queues the errors it checks.
   /// </summary>
   protected class SWIGExceptionHelper {
     public delegate void ExceptionDelegate(string message);
+    public delegate void ExceptionArgumentDelegate(string message, string paramName);
 
     static ExceptionDelegate indexOutOfRangeDelegate = new ExceptionDelegate(SetPendingIndexOutOfRangeException);
+    static ExceptionArgumentDelegate argumentOutOfRangeDelegate = new ExceptionArgumentDelegate(SetPendingArgumentOutOfRangeException);
 
     [DllImport("cwVisualDotNetRelease", EntryPoint="SWIGRegisterExceptionCallbacks_cwVisualDotNetRelease")]
     public static extern void SWIGRegisterExceptionCallbacks_cwVisualDotNetRelease(ExceptionDelegate indexOutOfRangeDelegate);
 
+    [DllImport("cwVisualDotNetRelease", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_cwVisualDotNetRelease")]
+    public static extern void SWIGRegisterExceptionArgumentCallbacks_cwVisualDotNetRelease(ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+
     static void SetPendingIndexOutOfRangeException(string message) {
       SWIGPendingException.Set(new IndexOutOfRangeException(message, SWIGPendingException.Retrieve()));
+    }
+    static void SetPendingArgumentOutOfRangeException(string message, string paramName) {
+      SWIGPendingException.Set(new ArgumentOutOfRangeException(paramName, message));
     }
 
     static SWIGExceptionHelper() {
       SWIGRegisterExceptionCallbacks_cwVisualDotNetRelease(indexOutOfRangeDelegate);
+      SWIGRegisterExceptionArgumentCallbacks_cwVisualDotNetRelease(argumentOutOfRangeDelegate);
     }
   }
 

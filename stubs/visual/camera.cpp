@@ -6,7 +6,6 @@
 #include <osg/ComputeBoundsVisitor>
 #include <osg/ValueObject>
 #include <algorithm>
-#include <cfloat>
 #include <cmath>
 
 enum { CURRENT_VIEW, FRONT, BACK, TOP, BOTTOM, LEFT, RIGHT, ISOMETRIC_LEFT, ISOMETRIC_MIDDLE, ISOMETRIC_RIGHT, DIMETRIC_LEFT };
@@ -64,11 +63,7 @@ static void update(osg::Camera* c, const Axes& a) {
   osg::Vec3d eye = center - a.dir * distance;
   c->setViewMatrixAsLookAt(eye, center, a.up);
   osg::BoundingBox box = bounds(c);
-  double nearest = DBL_MAX, farthest = -DBL_MAX;
-  for (unsigned i = 0; i < 8; ++i) {
-    double depth = (osg::Vec3d(box.corner(i)) - eye) * a.dir;
-    nearest = std::min(nearest, depth), farthest = std::max(farthest, depth);
-  }
+  double depth = (osg::Vec3d(box.center()) - eye) * a.dir, nearest = depth - box.radius(), farthest = depth + box.radius();
   double aspect = viewport(c)->aspectRatio();
   if (value(c, "parallel", false))
     c->setProjectionMatrixAsOrtho(-height * aspect, height * aspect, -height, height, nearest, farthest);

@@ -281,11 +281,11 @@ static int nextKey(int k) { return k; }
 template <class M, class K> static void* getItem(M* m, const K& k) {
   auto i = m->find(k);
   if (i != m->end()) return &i->second;
-  raiseVisual(ERR_INDEX, "key not found");
+  raiseVisual(ERR_RANGE, "key not found");
   return nullptr;
 }
 template <class M, class K> static void addItem(M* m, const K& k, void* v) {
-  if (!m->emplace(k, Referenced(impOf(v))).second) raiseVisual(ERR_INDEX, "key already exists");
+  if (!m->emplace(k, Referenced(impOf(v))).second) raiseVisual(ERR_RANGE, "key already exists");
 }
 #define MAP(X, M, K, NEXT)                                                                                        \
   EXP void* CSharp_new_##X##__SWIG_0() { return new M; }                                                         \

@@ -11,12 +11,16 @@
 #include <sstream>
 
 typedef void (*ExceptionCallback)(const char*);
+typedef void (*ExceptionArgumentCallback)(const char*, const char*);
 static ExceptionCallback indexCallback;
+static ExceptionArgumentCallback rangeCallback;
 
 EXP void SWIGRegisterExceptionCallbacks_cwVisualDotNetRelease(ExceptionCallback index) { indexCallback = index; }
+EXP void SWIGRegisterExceptionArgumentCallbacks_cwVisualDotNetRelease(ExceptionArgumentCallback range) { rangeCallback = range; }
 
 void raiseVisual(ErrKind kind, const char* message) {
   if (kind == ERR_INDEX) indexCallback(message);
+  if (kind == ERR_RANGE) rangeCallback(message, "");
 }
 
 // Each osg node's NodeImp, kept while something besides it holds either of them. Calls may come from several threads.

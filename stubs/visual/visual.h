@@ -3,7 +3,7 @@
 #include "core.h"
 #include <osg/Node>
 
-// Queues a C# exception of the Visual P/Invoke class (the kinds its SWIGExceptionHelper registers: ERR_INDEX).
+// Queues a C# exception of the Visual P/Invoke class (the kinds its SWIGExceptionHelper registers: ERR_INDEX, ERR_RANGE).
 void raiseVisual(ErrKind kind, const char* message);
 
 // What a Node handle (Node, Group, Transform, MatrixTransform and below) shares: the osg node it stands for.

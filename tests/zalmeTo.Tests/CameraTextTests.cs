@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using zalmeTo.Base;
 using zalmeTo.Visual;
 using Xunit;
@@ -12,6 +14,14 @@ public class CameraTextTests {
 
   static double[] V(Vec4 v) { return new[] { v.x(), v.y(), v.z(), v.w() }; }
   static double Width(TextNode t) { var b = t.getBound(); return b.xMax() - b.xMin(); }
+  // The camera's osg view and projection matrices, as saved in the osgt format.
+  static string Matrices(Camera c) {
+    string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".osgt");
+    Assert.True(c.saveToFile(new CwString(path)));
+    string text = File.ReadAllText(path);
+    File.Delete(path);
+    return string.Join(" ", Regex.Matches(text, @"(View|Projection)Matrix \{[^}]*\}").Select(m => m.Value));
+  }
 
   [Fact]
   public void CameraViews() {
@@ -19,10 +29,14 @@ public class CameraTextTests {
     text.setText("scene");
     var camera = new Camera();
     camera.addChild(text);
+    var seen = new System.Collections.Generic.List<string>();
     foreach (var kind in new[] { Camera.StandardViewKind.STANDARD_VIEW_FRONT, Camera.StandardViewKind.STANDARD_VIEW_TOP, Isometric }) {
       camera.setToStandardView(kind);
       Assert.Equal(kind, camera.getCurrentStandardViewState());
+      seen.Add(Matrices(camera));
+      Assert.DoesNotMatch("inf|nan", seen.Last());  // the flat text seen face-on still has a depth range
     }
+    Assert.Equal(3, seen.Distinct().Count());
     camera.setToStandardView(Camera.StandardViewKind.CURRENT_VIEW, 10);
     camera.zoomToFit();
     camera.zoomInRectangle(100, 100, 200, 150);

@@ -144,8 +144,8 @@ public class MaterialTests {
     map[b] = x;
     Assert.True(map.ContainsKey(a) && map.ContainsKey(b) && !map.ContainsKey(missing));
     Assert.Equal(x.getUniqueId(), map[b].getUniqueId());
-    Assert.Throws<IndexOutOfRangeException>(() => map[missing]);
-    Assert.Throws<IndexOutOfRangeException>(() => map.Add(a, y));
+    Assert.Throws<ArgumentOutOfRangeException>(() => map[missing]);
+    Assert.Throws<ArgumentOutOfRangeException>(() => map.Add(a, y));
     Assert.Equal(new[] { a, b }, map.Keys.ToArray());
     int seen = 0;
     foreach (var pair in map) {
