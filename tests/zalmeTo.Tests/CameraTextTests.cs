@@ -38,8 +38,11 @@ public class CameraTextTests {
     }
     Assert.Equal(3, seen.Distinct().Count());
     camera.setToStandardView(Camera.StandardViewKind.CURRENT_VIEW, 10);
-    camera.zoomToFit();
     camera.zoomInRectangle(100, 100, 200, 150);
+    string zoomed = Matrices(camera);
+    Assert.NotEqual(seen.Last(), zoomed);
+    camera.zoomToFit();
+    Assert.NotEqual(zoomed, Matrices(camera));
     Assert.Equal(Isometric, camera.getCurrentStandardViewState());
     Assert.True(camera.setProjectionKind(Parallel));
     Assert.False(camera.setProjectionKind((Camera.ProjectionKind)7));
