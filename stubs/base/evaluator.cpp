@@ -157,6 +157,7 @@ std::shared_ptr<VariantImp> evaluate(const QString& expression, const Lookup& lo
     if (isLogic(t, boolVar, 0, t.size())) return std::make_shared<VariantImp>(V_BOOL, r != 0);
     int k = table.find(r);
     if (k >= 0) return std::make_shared<VariantImp>(V_STRING, table.list[k]);
+    if (std::fabs(r) >= 1e299) return invalid;  // arithmetic other than + on text
     return std::make_shared<VariantImp>(V_DOUBLE, r);
   } catch (mu::Parser::exception_type&) {
     return invalid;

@@ -78,6 +78,7 @@ public class ParametricSystemTests {
     Assert.Equal(3.0, ps.evaluateExpression("max(width, height)").toDouble());
     Assert.False(ps.evaluateExpression("width +").isValid());
     Assert.False(ps.evaluateExpression("depth * 2").isValid());
+    Assert.False(ps.evaluateExpression("mode * 2").isValid());
 
     ps.findParameter("width").setValue(new CwVariant(4.0));
     Assert.Equal(0.0, Value(ps, "area"));
