@@ -101,6 +101,7 @@ std::shared_ptr<RefObjectImp> readObject(QXmlStreamReader& r) {
   }
   std::shared_ptr<RefObjectImp> o = make();
   while (r.readNextStartElement()) o->readField(r);
+  o->readDone();
   return o;
 }
 

@@ -89,6 +89,7 @@ struct RefObjectImp : Imp {
   // element of the object that write wrote (or hands it to its base), consuming it.
   virtual void write(QXmlStreamWriter& w) const;
   virtual void readField(QXmlStreamReader& r);
+  virtual void readDone() {}  // after the last field was read
   // Saves in a format of the class's own for path (e.g. by its extension); false lets saveObject write XML.
   virtual bool saveToFile(const QString& path) const { return false; }
 };

@@ -26,9 +26,10 @@ struct ProxyObjectImp : RefObjectImp, IParametric, std::enable_shared_from_this<
   QString path() const;  // the reference with its placeholders filled, else the file name
   QString resolvedPath() const;
   void setProxy(std::shared_ptr<RefObjectImp> next);  // with the callbacks' changing and changed
-  bool load();
+  bool load(bool quiet = false);  // quiet: a file that can't be loaded raises no error
   std::shared_ptr<VariantImp> lookup(const QString& key) override;
   void parameterChanged(ParameterImp& p) override;
   void write(QXmlStreamWriter& w) const override;
   void readField(QXmlStreamReader& r) override;
+  void readDone() override;
 };

@@ -47,7 +47,7 @@ void ProxyObjectImp::setProxy(std::shared_ptr<RefObjectImp> next) {
 
 // NODE, SHADER and HEIGHT_IMAGE proxies are scene graph nodes and shaders of the visual engine, which the
 // Base library does not hold: they stay unloaded.
-bool ProxyObjectImp::load() {
+bool ProxyObjectImp::load(bool quiet) {
   QString file = resolvedPath();
   std::shared_ptr<RefObjectImp> next;
   loaded = false;
@@ -60,7 +60,7 @@ bool ProxyObjectImp::load() {
     return false;
   }
   if (!next) {
-    raise(ERR_IO, ("cannot load the proxy file " + file).toUtf8().constData());
+    if (!quiet) raise(ERR_IO, ("cannot load the proxy file " + file).toUtf8().constData());
     return false;
   }
   setProxy(next);
@@ -138,7 +138,7 @@ void ProxyObjectImp::write(QXmlStreamWriter& w) const {
   writeChild(w, "fileName", fileName.get());
   for (auto& p : parameters) writeChild(w, "parameter", p.get());
   for (auto& p : referenceParameters) writeChild(w, "referenceParameter", p.get());
-  if (proxy) writeChild(w, "proxy", proxy.get());
+  if (proxy && saving) writeChild(w, "proxy", proxy.get());
   writeOptions(w, "proxyOptions", proxyOptions);
   writeOptions(w, "options", options);
 }
@@ -157,6 +157,13 @@ void ProxyObjectImp::readField(QXmlStreamReader& r) {
   else if (name == "options") options = readOptions(r);
   else if (name != "fileName") RefObjectImp::readField(r);
   else if (auto f = readChild<ParameterImp>(r)) (fileName = f)->source = weak_from_this();
+}
+
+// Read without its proxy object, it loads the external reference when loading is on.
+void ProxyObjectImp::readDone() {
+  if (proxy) return;
+  loaded = false;
+  if (loading) load(true);
 }
 
 // ---- ProxyObject

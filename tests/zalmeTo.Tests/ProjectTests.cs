@@ -203,6 +203,32 @@ public class ProjectTests {
   }
 
   [Fact]
+  public void ProxiesSavedWithoutTheirObjectLoadItOnRead() {
+    string dir = TempDir();
+    try {
+      new RefObject { Name = "M8" }.saveToFile(Path.Combine(dir, "bolt.xml"));
+      var proxy = new ProxyObject();
+      proxy.setLocation(dir);
+      proxy.setFileName("bolt.xml");
+      proxy.loadExternalReference();
+      proxy.getProxyObject().Name = "edited";
+      proxy.setProxySaving(false);
+      var copy = SavedAndLoaded<ProxyObject>(proxy, dir);
+      Assert.True(copy.isExternalProxyLoaded());
+      Assert.Equal("M8", copy.getProxyObject().Name);
+      proxy.setProxyLoading(false);
+      copy = SavedAndLoaded<ProxyObject>(proxy, dir);
+      Assert.False(copy.isExternalProxyLoaded() || copy.isProxyObjectValid());
+      proxy.setProxyLoading(true);
+      proxy.setFileName("missing.xml");
+      copy = SavedAndLoaded<ProxyObject>(proxy, dir);
+      Assert.False(copy.isExternalProxyLoaded() || copy.isProxyObjectValid());
+    } finally {
+      Directory.Delete(dir, true);
+    }
+  }
+
+  [Fact]
   public void DatabaseSettings() {
     var db = new Database("main");
     db.setDriverName("QPSQL");
