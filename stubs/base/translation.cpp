@@ -8,6 +8,7 @@ bool TranslationDatabaseImp::load(const QString& path) {
   location = path;
   QFile f(path);
   if (!f.open(QIODevice::ReadOnly)) return false;
+  table.clear();
   for (const QString& line : QString::fromUtf8(f.readAll()).split('\n'))
     if (!line.trimmed().isEmpty() && !line.startsWith('#')) add(line);
   return true;

@@ -149,6 +149,10 @@ public class ConstraintTests {
     Assert.Equal("Höhe", (string)cloned.translate("height"));
     GC.KeepAlive(copy);
     Assert.Throws<IOException>(() => new TranslationDatabase(file + ".missing"));
+    File.WriteAllText(file, "depth=Tiefe\n");
+    cloned.setLocation(file);
+    Assert.False(cloned.contains("height"));
+    Assert.Equal("Tiefe", (string)cloned.translate("depth"));
     File.Delete(file);
   }
 }
