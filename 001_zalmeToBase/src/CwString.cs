@@ -101,7 +101,7 @@ namespace zalmeTo.Base
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ToString().GetHashCode();
         }
 
         /// <summary>

@@ -154,7 +154,12 @@ EXP int CSharp_CwString_wildcardMatch(void* p, const char* wild) {
 
 // ---- StringList
 
-static QStringList& list(void* p) { return raw<StringListImp>(p)->list; }
+// An invalid list reads as empty, and what is done to it is lost.
+static QStringList& list(void* p) {
+  static QStringList none;
+  auto l = raw<StringListImp>(p);
+  return l ? l->list : none = QStringList();
+}
 static void* newList(const QStringList& l = QStringList()) { return handle(std::make_shared<StringListImp>(l)); }
 static bool inRange(void* p, unsigned int ix, int extra = 0) {
   if (ix < (unsigned)list(p).size() + extra) return true;
@@ -206,7 +211,10 @@ EXP void* CSharp_StringList_at(void* p, unsigned int ix) {
   c.s = list(p)[ix];
   return &c;
 }
-EXP void* CSharp_StringList_clone(void* p) { return handle(cloneObject(*raw<StringListImp>(p))); }
+EXP void* CSharp_StringList_clone(void* p) {
+  auto l = raw<StringListImp>(p);
+  return handle(l ? cloneObject(*l) : nullptr);
+}
 EXP void CSharp_StringList_clear(void* p) { list(p).clear(); }
 EXP cbool CSharp_StringList_indexOf(void* p, void* s, unsigned int* ix) {
   int i = list(p).indexOf(str(s));
@@ -224,7 +232,12 @@ EXP void* CSharp_StringList_join__SWIG_1(void* p, char delimiter) { return newSt
 
 // ---- ByteArray
 
-static QByteArray& bytes(void* p) { return raw<ByteArrayImp>(p)->data; }
+// An invalid array reads as empty, and what is done to it is lost.
+static QByteArray& bytes(void* p) {
+  static QByteArray none;
+  auto b = raw<ByteArrayImp>(p);
+  return b ? b->data : none = QByteArray();
+}
 static void* newBytes(const QByteArray& b) { return handle(std::make_shared<ByteArrayImp>(b)); }
 
 UPCAST(ByteArray)

@@ -94,6 +94,25 @@ public class TextTests {
   }
 
   [Fact]
+  public void EqualTextsHashAlike() {
+    var seen = new System.Collections.Generic.HashSet<CwString> { "Maß" };
+    Assert.Contains(new CwString("Maß"), seen);
+  }
+
+  [Fact]
+  public void InvalidListsAndBytesAreEmpty() {
+    foreach (StringList l in new[] { StringList.invalid(), new CwVariant(42).asStringList() }) {
+      l.add("a");
+      Assert.False(l.contains("a"));
+      Assert.Equal(0u, l.size());
+      Assert.Throws<IndexOutOfRangeException>(() => l.get(0));
+    }
+    ByteArray b = ByteArray.invalid();
+    b.append(7);
+    Assert.Throws<IndexOutOfRangeException>(() => b.get(0));
+  }
+
+  [Fact]
   public void Bytes() {
     ByteArray b = ByteArray.FromArray(new byte[] { 1, 0xAB, 0xFF });
     b.append(0x10).append("é");
