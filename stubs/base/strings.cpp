@@ -196,10 +196,7 @@ EXP void CSharp_StringList_resize(void* p, unsigned int size) {
   while ((unsigned)l.size() > size) l.removeLast();
   while ((unsigned)l.size() < size) l.append(QString());
 }
-EXP unsigned int CSharp_StringList_size(void* p) {
-  auto l = raw<StringListImp>(p);
-  return l ? l->list.size() : 0;
-}
+EXP unsigned int CSharp_StringList_size(void* p) { return list(p).size(); }
 EXP void* CSharp_StringList_get(void* p, unsigned int ix) { return inRange(p, ix) ? newStr(list(p)[ix]) : nullptr; }
 EXP void CSharp_StringList_set(void* p, unsigned int ix, void* s) {
   if (inRange(p, ix)) list(p)[ix] = str(s);
