@@ -94,7 +94,8 @@ namespace zalmeTo.Base
         /// </summary>
         public override String ToString()
         {
-            byte[] b = this.toByteArray().ToArray();
+            using ByteArray a = this.toByteArray();
+            byte[] b = a.ToArray();
 
             return System.Text.UTF8Encoding.UTF8.GetString(b);
         }
