@@ -75,8 +75,8 @@ public class CwDate : CwObject {
     return ret;
   }
 
-  public static CwDate fromISO8601(CwString is8601Date) {
-    CwDate ret = new CwDate(zalraLixReleasePINVOKE.CwDate_fromISO8601(CwString.getCPtr(is8601Date)), true);
+  public static CwDate fromISO8601(CwString iso8601Date) {
+    CwDate ret = new CwDate(zalraLixReleasePINVOKE.CwDate_fromISO8601(CwString.getCPtr(iso8601Date)), true);
     if (zalraLixReleasePINVOKE.SWIGPendingException.Pending) throw zalraLixReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -110,8 +110,8 @@ public class CwDateTime : RefObject {
     return ret;
   }
 
-  public static CwDateTime fromISO8601(CwString is8601Date) {
-    CwDateTime ret = new CwDateTime(zalraLixReleasePINVOKE.CwDateTime_fromISO8601(CwString.getCPtr(is8601Date)), true);
+  public static CwDateTime fromISO8601(CwString iso8601Date) {
+    CwDateTime ret = new CwDateTime(zalraLixReleasePINVOKE.CwDateTime_fromISO8601(CwString.getCPtr(iso8601Date)), true);
     if (zalraLixReleasePINVOKE.SWIGPendingException.Pending) throw zalraLixReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -105,8 +105,8 @@ public class ProxyObject : RefObject {
   /// Each overload calls a separate native entry point selected by how many parameters are given,
   /// one to five. Any parameter left null goes across as a zero handle.
   /// </summary>
-  public void setExternalReference(CwString getExternalReference) {
-    zalraLixReleasePINVOKE.ProxyObject_setExternalReference__SWIG_0(swigCPtr, CwString.getCPtr(getExternalReference));
+  public void setExternalReference(CwString externalReference) {
+    zalraLixReleasePINVOKE.ProxyObject_setExternalReference__SWIG_0(swigCPtr, CwString.getCPtr(externalReference));
     if (zalraLixReleasePINVOKE.SWIGPendingException.Pending) throw zalraLixReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 

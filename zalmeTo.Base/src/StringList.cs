@@ -142,8 +142,8 @@ public class StringList : RefObject {
     return ret;
   }
 
-  public CwString join(char delimiter, CwString x) {
-    CwString ret = new CwString(zalraLixReleasePINVOKE.StringList_join__SWIG_0(swigCPtr, delimiter, CwString.getCPtr(x)), true);
+  public CwString join(char delimiter, CwString quote) {
+    CwString ret = new CwString(zalraLixReleasePINVOKE.StringList_join__SWIG_0(swigCPtr, delimiter, CwString.getCPtr(quote)), true);
     if (zalraLixReleasePINVOKE.SWIGPendingException.Pending) throw zalraLixReleasePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

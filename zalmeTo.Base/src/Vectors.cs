@@ -135,7 +135,7 @@ public class Vec2i : CwObject {
   /// Builds a new native object from an opaque native type. The result is owned by this wrapper,
   /// whatever owns the argument.
   /// </summary>
-  public Vec2i(SWIGTYPE_p_osg__Vec2i referenced) : this(zalraLixReleasePINVOKE.new_Vec2i__SWIG_2(SWIGTYPE_p_osg__Vec2i.getCPtr(referenced)), true) {
+  public Vec2i(SWIGTYPE_p_osg__Vec2i vec2) : this(zalraLixReleasePINVOKE.new_Vec2i__SWIG_2(SWIGTYPE_p_osg__Vec2i.getCPtr(vec2)), true) {
     if (zalraLixReleasePINVOKE.SWIGPendingException.Pending) throw zalraLixReleasePINVOKE.SWIGPendingException.Retrieve();
   }
 

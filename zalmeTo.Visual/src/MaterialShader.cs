@@ -59,9 +59,9 @@ public class MaterialShader : RefObject {
 
   public static MaterialShader invalid() {
     // The wrapper does not own this object, so disposing it never deletes the native shader.
-    MaterialShader tmpRet = new MaterialShader(cwVisualDotNetReleasePINVOKE.MaterialShader_invalid(), false);
+    MaterialShader ret = new MaterialShader(cwVisualDotNetReleasePINVOKE.MaterialShader_invalid(), false);
     if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
-    return tmpRet;
+    return ret;
   }
 
   /// <summary>

@@ -59,9 +59,9 @@ public class MaterialShaderComponent : RefObject {
 
   public static MaterialShaderComponent invalid() {
     // Created without ownership, so Dispose only clears the handle.
-    MaterialShaderComponent tmpRet = new MaterialShaderComponent(cwVisualDotNetReleasePINVOKE.MaterialShaderComponent_invalid(), false);
+    MaterialShaderComponent ret = new MaterialShaderComponent(cwVisualDotNetReleasePINVOKE.MaterialShaderComponent_invalid(), false);
     if (cwVisualDotNetReleasePINVOKE.SWIGPendingException.Pending) throw cwVisualDotNetReleasePINVOKE.SWIGPendingException.Retrieve();
-    return tmpRet;
+    return ret;
   }
 
   /// <summary>
