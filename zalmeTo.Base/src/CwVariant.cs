@@ -47,8 +47,7 @@ public class CwVariant : Referenced {
   }
   public override string ToString() {
     // The intermediate CwString is not disposed here. Its native copy is freed by its finalizer.
-    string ret = (string)toString();
-    return ret;
+    return toString();
   }
 
   /// <summary>

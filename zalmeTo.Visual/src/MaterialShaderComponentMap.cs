@@ -220,7 +220,7 @@ public class MaterialShaderComponentMap : IDisposable, IDictionary<int, Material
       bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
       if (moveOkay) {
         currentIndex++;
-        int currentKey = (int)keyCollection[currentIndex];
+        int currentKey = keyCollection[currentIndex];
         currentObject = new KeyValuePair<int, MaterialShaderComponent>(currentKey, collectionRef[currentKey]);
       } else {
         currentObject = null;

@@ -216,7 +216,7 @@ public class MaterialShaderMap : IDisposable, IDictionary<int, MaterialShader>, 
       bool moveOkay = (currentIndex+1 < size) && (size == currentSize);
       if (moveOkay) {
         currentIndex++;
-        int currentKey = (int)keyCollection[currentIndex];
+        int currentKey = keyCollection[currentIndex];
         currentObject = new KeyValuePair<int, MaterialShader>(currentKey, collectionRef[currentKey]);
       } else {
         currentObject = null;
